@@ -3,6 +3,13 @@ using UnityEngine;
 
 public partial class fade : MonoBehaviour
 {
+	public Texture2D fadeOutTexture;
+	public float fadeSpeed;
+	public int drawDepth;
+	private float alpha;
+	private int fadeDir;
+	private bool alphaWait;
+
 	public fade()
 	{
 		fadeSpeed = 2f;

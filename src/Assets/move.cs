@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class move : MonoBehaviour
 {
+	public int moveSpeed, minX, maxX, minY, maxY;
+	private float tChange, randomX, randomY;
+
 	private void Update()
 	{
 		if (Time.time >= tChange)
