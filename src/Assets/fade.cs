@@ -31,7 +31,7 @@ public partial class fade : MonoBehaviour
 		}
 		alpha = Mathf.Clamp01(alpha);
 		Color color = GUI.color;
-		Color color2 = (GUI.color = new Color(color.r, color.g, color.b, alpha));
+		GUI.color = new Color(color.r, color.g, color.b, alpha);
 		GUI.depth = drawDepth;
 		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), fadeOutTexture);
 	}

@@ -24,11 +24,11 @@ public partial class move : MonoBehaviour
 		}
 		float x = Mathf.Clamp(base.transform.position.x, (float)minX, (float)maxX);
 		Vector3 position = base.transform.position;
-		float num2 = (position.x = x);
-		Vector3 vector2 = (base.transform.position = position);
+		position.x = x;
+		base.transform.position = position;
 		float y = Mathf.Clamp(base.transform.position.y, (float)minY, (float)maxY);
 		Vector3 position2 = base.transform.position;
-		float num4 = (position2.y = y);
-		Vector3 vector4 = (base.transform.position = position2);
+		position2.y = y;
+		base.transform.position = position2;
 	}
 }
