@@ -22,11 +22,11 @@ public partial class move : MonoBehaviour
 		{
 			randomY = 0f - randomY;
 		}
-		float x = Mathf.Clamp(base.transform.position.x, (float)minX, (float)maxX);
+		float x = Mathf.Clamp(base.transform.position.x, minX, maxX);
 		Vector3 position = base.transform.position;
 		position.x = x;
 		base.transform.position = position;
-		float y = Mathf.Clamp(base.transform.position.y, (float)minY, (float)maxY);
+		float y = Mathf.Clamp(base.transform.position.y, minY, maxY);
 		Vector3 position2 = base.transform.position;
 		position2.y = y;
 		base.transform.position = position2;
